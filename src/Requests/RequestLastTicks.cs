@@ -1,0 +1,13 @@
+namespace TradePlatformAdapter.Objects.Requests
+{
+	/// <summary>
+	/// Get last ticks for symbols.
+	/// </summary>
+	public class RequestLastTicks : RequestBase
+	{
+		/// <summary>
+		/// Ctor.
+		/// </summary>
+		public RequestLastTicks() : base(0, null) { }
+	}
+}

@@ -1,0 +1,15 @@
+using System.ServiceModel;
+
+namespace TradePlatformAdapter.Objects.Requests
+{
+    /// <summary>
+    /// Carries only the id and session from RequestBase; no extra parameters.
+    /// </summary>
+    public class RequestServerInfo : RequestBase
+    {
+        public RequestServerInfo(long id, string sessionId)
+            : base(id, sessionId)
+        {
+        }
+    }
+}
