@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.ServiceModel;
-using TradePlatformAdapter.Objects.Interfaces.MAT;
-using TradePlatformAdapter.Objects.Interfaces.Sessions;
 using TradePlatformAdapter.Objects.MAT;
 
 namespace TradePlatformAdapter.Objects.Interfaces
