@@ -14,7 +14,7 @@ namespace TradePlatformAdapter.Objects.Tests
     {
         private static T RoundTrip<T>(T value)
         {
-            var serializer = new DataContractSerializer(typeof(T));
+            var serializer = new DataContractSerializer(value.GetType());
             using (var stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, value);
@@ -67,15 +67,7 @@ namespace TradePlatformAdapter.Objects.Tests
                 .Where(t => t.GetCustomAttribute<DataContractAttribute>() != null);
 
             foreach (Type type in contracts)
-            {
-                var serializer = new DataContractSerializer(type);
-                using (var stream = new MemoryStream())
-                {
-                    serializer.WriteObject(stream, Activator.CreateInstance(type));
-                    stream.Position = 0;
-                    Assert.IsType(type, serializer.ReadObject(stream));
-                }
-            }
+                Assert.IsType(type, RoundTrip(Activator.CreateInstance(type)));
         }
 
         [Fact]
