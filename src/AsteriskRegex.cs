@@ -14,10 +14,10 @@ namespace TradePlatformAdapter.Objects
             public Part(bool isNegative, string pattern)
             {
                 _isNegative = isNegative;
-                // Only backslash, caret and dollar are escaped, so other regex metacharacters such
-                // as a dot stay live; each asterisk becomes ".*" and the anchors force a
-                // whole-string match. For example "EUR*" becomes "^EUR.*$".
-                _regexPattern = "^" + pattern.Replace("\\", "\\\\").Replace("^", "\\^").Replace("$", "\\$").Replace("*", ".*") + "$";
+                // Every regex metacharacter is escaped, so a dot or a bracket is matched as itself;
+                // each asterisk becomes ".*" and the anchors force a whole-string match. For
+                // example "EUR*" becomes "^EUR.*$".
+                _regexPattern = "^" + Regex.Escape(pattern).Replace("\\*", ".*") + "$";
             }
 
             public bool IsMatch(string input)

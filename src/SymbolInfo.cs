@@ -181,6 +181,7 @@ namespace TradePlatformAdapter.Objects
 		/// <summary>
 		/// Trade sessions. First key is a day of week where 0 is a Sunday and 6 is a Saturday.
 		/// </summary>
+		[DataMember]
 		public SymbolSessions TradeSessions;
 	}
 }

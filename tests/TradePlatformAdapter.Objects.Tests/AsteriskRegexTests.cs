@@ -27,5 +27,16 @@ namespace TradePlatformAdapter.Objects.Tests
             Assert.False(new AsteriskRegex(" , ").IsMatch(""));
             Assert.False(new AsteriskRegex("!EURUSD").IsMatch("GBPUSD"));
         }
+
+        [Fact]
+        public void RegexMetacharactersInAPatternMatchOnlyThemselves()
+        {
+            var regex = new AsteriskRegex("EURUSD.m,US30(cash)*,[demo]+");
+            Assert.True(regex.IsMatch("EURUSD.m"));
+            Assert.False(regex.IsMatch("EURUSDxm"));
+            Assert.True(regex.IsMatch("US30(cash).z"));
+            Assert.True(regex.IsMatch("[demo]+"));
+            Assert.False(regex.IsMatch("demo"));
+        }
     }
 }

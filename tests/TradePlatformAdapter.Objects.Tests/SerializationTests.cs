@@ -35,6 +35,7 @@ namespace TradePlatformAdapter.Objects.Tests
                 ExecutionType = ExecutionType.Market,
                 TradeSessions = new SymbolSessions()
             };
+            symbol.TradeSessions.Add(DayOfWeek.Monday, new[] { new SymbolSession { Start = TimeSpan.FromHours(1), End = TimeSpan.FromHours(23) } });
 
             SymbolInfo copy = RoundTrip(symbol);
 
@@ -43,7 +44,8 @@ namespace TradePlatformAdapter.Objects.Tests
             Assert.Equal(0.00001, copy.PointSize);
             Assert.Equal(SymbolTradeMode.CloseOnly, copy.TradeMode);
             Assert.Equal(ExecutionType.Market, copy.ExecutionType);
-            Assert.Null(copy.TradeSessions);
+            Assert.Equal(TimeSpan.FromHours(23), Assert.Single(copy.TradeSessions[DayOfWeek.Monday]).End);
+            Assert.Empty(copy.TradeSessions[DayOfWeek.Sunday]);
         }
 
         [Fact]
