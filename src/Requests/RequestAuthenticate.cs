@@ -8,13 +8,13 @@ namespace TradePlatformAdapter.Objects.Requests
 		#region Private fields.
 
 		private string _login;
+		/// <summary>
+		/// Password and connection string are held as plain strings for the life of the request.
+		/// </summary>
 		private string _password;
 		private string _clientVersion;
 		private string _clientIPAddress;
 		private string _clientConnectionString;
-		/// <summary>
-		/// Password and connection string are held as plain strings for the life of the request.
-		/// </summary>
 		private bool _clientSupportInstantOrders;
 
 		#endregion
