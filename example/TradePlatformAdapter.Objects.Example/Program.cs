@@ -7,7 +7,7 @@ using TradePlatformAdapter.Objects.MAT;
 namespace TradePlatformAdapter.Objects.Example
 {
     /// <summary>
-    /// Shows the library's jobs in use and prints what comes back.
+    /// Uses the library's helpers and service contracts and prints what comes back.
     /// </summary>
     public static class Program
     {
